@@ -49,4 +49,54 @@ public class Zadatak06Tests
             Assert.True(Inside(btn));
         }
     }
+
+    [Fact]
+    public void RemovePanelsEmptiesContainerAndAddBtnThenAddsNothing()
+    {
+        using (var form = new Zadatak06.Form1())
+        {
+            form.Show();
+            Click(form, "btnAddPanel");
+            Click(form, "btnAddPanel");
+            var last = Container(form).Controls[0];
+            Click(form, "btnRemovePanels");
+            Assert.Empty(Container(form).Controls);
+            Click(form, "btnAddButton");
+            Assert.Empty(last.Controls);
+            Assert.Empty(Container(form).Controls);
+        }
+    }
+
+    [Fact]
+    public void RemoveButtonsKeepsPanelsAndEmptiesThem()
+    {
+        using (var form = new Zadatak06.Form1())
+        {
+            form.Show();
+            Click(form, "btnAddPanel");
+            Click(form, "btnAddButton");
+            Click(form, "btnAddPanel");
+            Click(form, "btnAddButton");
+            Click(form, "btnRemoveButtons");
+            Assert.Equal(2, Container(form).Controls.Count);
+            Assert.All(Container(form).Controls.Cast<Control>(), p => Assert.Empty(p.Controls));
+        }
+    }
+
+    [Fact]
+    public void ClickingMakniMeRemovesThatButtonOnly()
+    {
+        using (var form = new Zadatak06.Form1())
+        {
+            form.Show();
+            Click(form, "btnAddPanel");
+            Click(form, "btnAddButton");
+            Click(form, "btnAddButton");
+            var panel = Container(form).Controls[0];
+            var clicked = (Button)panel.Controls[0];
+            var other = panel.Controls[1];
+            clicked.PerformClick();
+            Assert.Same(other, Assert.Single(panel.Controls.Cast<Control>()));
+        }
+    }
 }

@@ -30,6 +30,7 @@ namespace Zadatak06
             if (lastAddedPanel == null)
                 return;
             Button btn = new Button { Text = "Makni me" };
+            btn.Click += (s, args) => btn.Parent.Controls.Remove(btn);
             // No size was set, so btn.Size is still the button's default size.
             btn.Location = Boja.GetRandomLocationInParent(lastAddedPanel.Size, btn.Size);
             lastAddedPanel?.Controls.Add(btn);
@@ -38,12 +39,14 @@ namespace Zadatak06
 
         private void btnRemovePanels_Click(object sender, EventArgs e)
         {
-
+            pnlContainer.Controls.Clear();
+            lastAddedPanel = null;
         }
 
         private void btnRemoveButtons_Click(object sender, EventArgs e)
         {
-
+            foreach (Control panel in pnlContainer.Controls)
+                panel.Controls.Clear();
         }
 
         private void pnlContainer_Paint(object sender, PaintEventArgs e)
