@@ -33,7 +33,7 @@ namespace Zadatak06
             btn.Click += (s, args) => btn.Parent.Controls.Remove(btn);
             // No size was set, so btn.Size is still the button's default size.
             btn.Location = Boja.GetRandomLocationInParent(lastAddedPanel.Size, btn.Size);
-            lastAddedPanel?.Controls.Add(btn);
+            lastAddedPanel.Controls.Add(btn);
             btn.BringToFront();
         }
 
